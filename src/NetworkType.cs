@@ -1,0 +1,9 @@
+public enum NetworkType
+{
+    AppLovin,
+    UnityAd,
+    Ironsorce,
+    ChartBoost,
+    StartaApp,
+    Orgy
+}
